@@ -32,15 +32,12 @@ namespace NetDiskPRJ.Model.Example
             Console.WriteLine("Row {0} height: {1}", row.RowIndexStart, row.RowHeight);
             Console.WriteLine("Font {0} size: {1}, bold: {2}", font.FontName, font.FontSize, font.Bold);
 
-            List<SysComboControl> entries = new List<SysComboControl>();
-            foreach (string[] pair in new[] { new[] { "Numeric", "1" }, new[] { "Date", "2" } })
+            List<SysComboControl> entries = new List<SysComboControl>
             {
-                SysComboControl entry = new SysComboControl();
-                entry.Name = pair[0];
-                entry.Value = pair[1];
-                entries.Add(entry);
-            }
-            entries.Add(new SysComboControl { Value = "3" });
+                new SysComboControl { Name = "Numeric", Value = "1" },
+                new SysComboControl { Name = "Date", Value = "2" },
+                new SysComboControl { Value = "3" }
+            };
             foreach (SysComboControl entry in entries)
             {
                 Console.WriteLine("Entry shows '{0}' for value {1}", entry, entry.Value);
