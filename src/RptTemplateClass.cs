@@ -19,9 +19,9 @@ namespace NetDiskPRJ.Model
         private string _fflag;
 
         /// <summary>
-        /// Starts as the string "N" instead of null, so a new node never returns a null name.
+        /// Starts as an empty string instead of null, so a new node never returns a null name.
         /// </summary>
-        private string _frpttemplatename = "N";
+        private string _frpttemplatename = "";
         public RptTemplateClass(){}
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace NetDiskPRJ.Model.Tests
             Assert.Equal(new[] { "0101", "0102" }, folders.Where(f => f.FParentRptTemplateClassNo == "01").Select(f => f.FRptTemplateClassNo));
             RptTemplateClass folder = folders.Single(f => f.FRptTemplateClassNo == template.FRptTemplateClassNo);
             Assert.Equal("01", folders.Single(f => f.FRptTemplateClassNo == folder.FParentRptTemplateClassNo).FRptTemplateClassNo);
-            Assert.Equal("N", folder.FRptTemplateName);
+            Assert.Equal("", folder.FRptTemplateName);
             Assert.Equal("N", template.FIsForceUpdate);
             Assert.InRange(template.FLastUpdDate, before, DateTime.Now);
         }
